@@ -7,7 +7,7 @@ namespace FindClasseForJob
     {
         static void Main(string[] args)
         {
-            MachineExec obj = new MachineExec();
+            MachineExec machine = new MachineExec();
 
             Console.BackgroundColor = ConsoleColor.Black;
             Console.WriteLine("\n***********                 ' j.doe@mail.example '              *********** \n");
@@ -21,13 +21,13 @@ namespace FindClasseForJob
             Console.BackgroundColor = ConsoleColor.Red;
             // This count and the list below each query the services separately, so the two may
             // differ if a service starts or stops in between.
-            Console.WriteLine(obj.NombresProcessEncours());
+            Console.WriteLine(machine.NombresProcessEncours());
 
             Console.BackgroundColor = ConsoleColor.Blue;
             Console.WriteLine("\n------------ List of Process ------------\n");
             // Reset to black so the list is not drawn on the red background.
             Console.BackgroundColor = ConsoleColor.Black;
-            foreach (var item in obj.ListProcessEncours())
+            foreach (var item in machine.ListProcessEncours())
             {
                 Console.WriteLine(item + "\n");
             }

@@ -22,12 +22,12 @@ namespace FindClasseForJob.Outils
         {
             List<string> list = new List<string>();
 
-            foreach (ServiceController obj in ServiceController.GetServices())
+            foreach (ServiceController service in ServiceController.GetServices())
             {
                 // Stopped, paused and pending services are left out.
-                if (obj.Status == ServiceControllerStatus.Running)
+                if (service.Status == ServiceControllerStatus.Running)
                 {
-                    list.Add("Name: " + obj.ServiceName + " / Display : " + obj.DisplayName);
+                    list.Add("Name: " + service.ServiceName + " / Display : " + service.DisplayName);
                 }
             }
             return list;
